@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+namespace LightHouse_Basic.Tests
+{
+	public class Form1Tests
+	{
+		// The main window as Main creates it, shown, so that Visible reflects what is on screen.
+		private static Form1 ShownForm()
+		{
+			var form = new Form1();
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		private class ProgressBrowser : WebBrowser
+		{
+			public void RaiseProgress(long current, long maximum)
+			{
+				OnProgressChanged(new WebBrowserProgressChangedEventArgs(current, maximum));
+			}
+		}
+
+		[Fact]
+		public void StartOpensMainWindowWithMenusSplashAndImages()
+		{
+			using (var form = ShownForm())
+			{
+				Assert.Equal("Lighthouse Basic", form.Text);
+				Assert.Equal(new[] { "File", "Edit", "Controls", "MiveTia", "Sites", "Help" }, form.MenuStrip1.Items.Cast<ToolStripItem>().Select(item => item.Text));
+				Assert.True(form.Panel8.Visible);
+				Assert.NotNull(form.PictureBox1.Image);
+				Assert.NotNull(form.AboutToolStripMenuItem.Image);
+				Assert.NotNull(form.Icon);
+			}
+		}
+
+		[Fact]
+		public void ContinueHidesSplashPanel()
+		{
+			using (var form = ShownForm())
+			{
+				form.Button1.PerformClick();
+				Assert.False(form.Panel8.Visible);
+			}
+		}
+
+		[Fact]
+		public void ErrorSuppressEnableThenDisableSetsFlagAndStatusText()
+		{
+			using (var form = ShownForm())
+			{
+				form.EnableToolStripMenuItem.PerformClick();
+				Assert.True(form.WebBrowser1.ScriptErrorsSuppressed);
+				Assert.Equal("Enabled", form.ToolStripTextBox2.Text);
+				form.DisableToolStripMenuItem.PerformClick();
+				Assert.False(form.WebBrowser1.ScriptErrorsSuppressed);
+				Assert.Equal("Disabled", form.ToolStripTextBox2.Text);
+			}
+		}
+
+		[Fact]
+		public void ProgressChangedSetsBarAndIgnoresEndOfLoad()
+		{
+			using (var form = ShownForm())
+			{
+				var browser = new ProgressBrowser();
+				form.WebBrowser1 = browser;
+				browser.RaiseProgress(500, 1000);
+				Assert.Equal(1000, form.ProgressBar1.Maximum);
+				Assert.Equal(500, form.ProgressBar1.Value);
+				browser.RaiseProgress(-1, 1000);
+				Assert.Equal(500, form.ProgressBar1.Value);
+			}
+		}
+
+		[Fact]
+		public void AboutShowsOneWindowUntilClosedThenANewOne()
+		{
+			using (var form = ShownForm())
+			{
+				form.AboutToolStripMenuItem.PerformClick();
+				var about = My.MyProject.Forms.Form2;
+				Assert.True(about.Visible);
+				Assert.Equal("About", about.Text);
+				Assert.StartsWith("Browser 1.0.0", about.Label1.Text);
+				form.AboutToolStripMenuItem.PerformClick();
+				Assert.Same(about, My.MyProject.Forms.Form2);
+				about.Close();
+				form.AboutToolStripMenuItem.PerformClick();
+				Assert.NotSame(about, My.MyProject.Forms.Form2);
+				Assert.True(My.MyProject.Forms.Form2.Visible);
+				My.MyProject.Forms.Form2.Close();
+			}
+		}
+
+		[Fact]
+		public void OnlineHelpShowsHelpAddress()
+		{
+			using (var form = ShownForm())
+			{
+				form.OnlineHelpToolStripMenuItem.PerformClick();
+				var help = My.MyProject.Forms.Form3;
+				Assert.True(help.Visible);
+				Assert.Equal("Online Help", help.Text);
+				Assert.Contains("http://help.example/1", help.Label1.Text);
+				help.Close();
+			}
+		}
+	}
+}
