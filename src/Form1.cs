@@ -3409,9 +3409,8 @@ namespace LightHouse_Basic
 
 		private void WebBrowser1_Navigate(object sender, EventArgs e)
 		{
-			// Url is read straight from the control; on a click before any page has loaded it may
-			// hold nothing, and AbsoluteUri would then throw.
-			TextBox4.Text = WebBrowser1.Url.AbsoluteUri;
+			// Url holds nothing until a page has loaded; the URL box is then left empty.
+			TextBox4.Text = WebBrowser1.Url?.AbsoluteUri;
 			// The page's encryption level is compared as text; only the value "6" counts as strong
 			// encryption, and a page at that level shows PictureBox12 and turns the address box
 			// dark green.
@@ -3431,7 +3430,7 @@ namespace LightHouse_Basic
 
 		private void WebBrowser1_Navigated(object sender, EventArgs e)
 		{
-			TextBox4.Text = WebBrowser1.Url.AbsoluteUri;
+			TextBox4.Text = WebBrowser1.Url?.AbsoluteUri;
 		}
 
 		private void PictureBox11_Click(object sender, EventArgs e)
@@ -3478,19 +3477,19 @@ namespace LightHouse_Basic
 
 		private void CutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// Document is null until a page has loaded; Cut, Copy and Paste act on the page's
-			// current selection.
-			WebBrowser1.Document.ExecCommand("Cut", false, VariantType.Null);
+			// Document is null until a page has loaded, and Cut, Copy and Paste then do nothing;
+			// otherwise they act on the page's current selection.
+			WebBrowser1.Document?.ExecCommand("Cut", false, VariantType.Null);
 		}
 
 		private void PasteToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			WebBrowser1.Document.ExecCommand("Paste", false, VariantType.Null);
+			WebBrowser1.Document?.ExecCommand("Paste", false, VariantType.Null);
 		}
 
 		private void CopyToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			WebBrowser1.Document.ExecCommand("Copy", false, VariantType.Null);
+			WebBrowser1.Document?.ExecCommand("Copy", false, VariantType.Null);
 		}
 
 		private void GoHomeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -3753,12 +3752,11 @@ namespace LightHouse_Basic
 
 		private void DisableToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			// Turning the setting off hides Panel12 and leaves ToolStripTextBox4 showing the last
-			// text it had.
+			// Turning the setting off hides Panel12, and the status text follows Panel12.Visible.
 			Panel12.Visible = false;
-			if (Panel12.Visible)
+			if (!Panel12.Visible)
 			{
-				ToolStripTextBox4.Text = "Enabled";
+				ToolStripTextBox4.Text = "Disabled";
 			}
 
 			if (!WebBrowser1.ScriptErrorsSuppressed)

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -75,6 +76,42 @@ namespace LightHouse_Basic.Tests
 				Assert.Equal(500, form.ProgressBar1.Value);
 				browser.RaiseProgress(-1, 1000);
 				Assert.Equal(500, form.ProgressBar1.Value);
+			}
+		}
+
+		[Fact]
+		public void GoWithNoPageLoadedSetsLevelAndLeavesUrlBoxEmpty()
+		{
+			using (var form = ShownForm())
+			{
+				form.TextBox3.Text = "http://site.example/";
+				typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.PictureBox1, new object[] { EventArgs.Empty });
+				Assert.Equal("0", form.TextBox1.Text);
+				Assert.Equal("", form.TextBox4.Text);
+			}
+		}
+
+		[Fact]
+		public void CutWithNoPageDoesNothing()
+		{
+			using (var form = ShownForm())
+			{
+				form.CutToolStripMenuItem.PerformClick();
+			}
+		}
+
+		[Fact]
+		public void EncryptionSettingsEnableThenDisableShowsState()
+		{
+			using (var form = ShownForm())
+			{
+				form.EnableToolStripMenuItem1.PerformClick();
+				Assert.True(form.Panel12.Visible);
+				Assert.False(form.PictureBox12.Visible);
+				Assert.Equal("Enabled", form.ToolStripTextBox4.Text);
+				form.DisableToolStripMenuItem1.PerformClick();
+				Assert.False(form.Panel12.Visible);
+				Assert.Equal("Disabled", form.ToolStripTextBox4.Text);
 			}
 		}
 
