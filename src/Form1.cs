@@ -2458,8 +2458,8 @@ namespace LightHouse_Basic
 			{
 				// All three handlers are wired to the picture's Click, in this order:
 				// WebBrowser1_Navigated and WebBrowser1_Navigate read the current Url before
-				// PictureBox1_Click starts the new navigation, so the address and encryption shown
-				// belong to the page that was open when clicked.
+				// PictureBox1_Click starts the new navigation; WebBrowser1's Navigated event runs
+				// them again once any navigation has reached its new page.
 				EventHandler value2 = WebBrowser1_Navigated;
 				EventHandler value3 = WebBrowser1_Navigate;
 				EventHandler value4 = PictureBox1_Click;
@@ -2748,15 +2748,21 @@ namespace LightHouse_Basic
 			set
 			{
 				WebBrowserProgressChangedEventHandler value2 = WebBrowser1_ProgressChanged;
+				WebBrowserNavigatedEventHandler value3 = WebBrowser1_Navigated;
+				WebBrowserNavigatedEventHandler value4 = WebBrowser1_Navigate;
 				if (_WebBrowser1 != null)
 				{
 					_WebBrowser1.ProgressChanged -= value2;
+					_WebBrowser1.Navigated -= value3;
+					_WebBrowser1.Navigated -= value4;
 				}
 
 				_WebBrowser1 = value;
 				if (_WebBrowser1 != null)
 				{
 					_WebBrowser1.ProgressChanged += value2;
+					_WebBrowser1.Navigated += value3;
+					_WebBrowser1.Navigated += value4;
 				}
 			}
 		}
@@ -3416,15 +3422,24 @@ namespace LightHouse_Basic
 			// dark green.
 			TextBox1.Text = Conversions.ToString((int)WebBrowser1.EncryptionLevel);
 			// The two "6" checks are separate but read the same text, so both fire or neither
-			// does; neither step hides PictureBox12 or resets the colour when the level is lower.
+			// does; at a lower level PictureBox12 is hidden and the address box takes its default
+			// colour again.
 			if (Operators.CompareString(TextBox1.Text, "6", false) == 0)
 			{
 				PictureBox12.Show();
+			}
+			else
+			{
+				PictureBox12.Hide();
 			}
 
 			if (Operators.CompareString(TextBox1.Text, "6", false) == 0)
 			{
 				TextBox3.BackColor = Color.DarkGreen;
+			}
+			else
+			{
+				TextBox3.BackColor = SystemColors.Window;
 			}
 		}
 
@@ -3595,9 +3610,9 @@ namespace LightHouse_Basic
 			// FileName is never used here.
 			OpenFileDialog1 = new OpenFileDialog();
 			OpenFileDialog1.FileName = "";
-			// The filter shows .html, .shtml and files ending in .mhtl; "All Files" lets any file
+			// The filter shows .htm, .html, .shtml and .mht files; "All Files" lets any file
 			// through.
-			OpenFileDialog1.Filter = "Webpages|*.html;*.shtml;*.mhtl|All Files|*.*";
+			OpenFileDialog1.Filter = "Webpages|*.htm;*.html;*.shtml;*.mht|All Files|*.*";
 			OpenFileDialog1.Title = "Open Webpage";
 			// Nothing is loaded if the user cancels.
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)

@@ -18,12 +18,24 @@ namespace LightHouse_Basic.Tests
 			return form;
 		}
 
-		private class ProgressBrowser : WebBrowser
+		private class EventBrowser : WebBrowser
 		{
 			public void RaiseProgress(long current, long maximum)
 			{
 				OnProgressChanged(new WebBrowserProgressChangedEventArgs(current, maximum));
 			}
+
+			public void RaiseNavigated(string address)
+			{
+				OnNavigated(new WebBrowserNavigatedEventArgs(new Uri(address)));
+			}
+		}
+
+		// As after a page at level 6: lock shown and address box green.
+		private static void ShowStrongEncryption(Form1 form)
+		{
+			form.PictureBox12.Show();
+			form.TextBox3.BackColor = System.Drawing.Color.DarkGreen;
 		}
 
 		[Fact]
@@ -69,7 +81,7 @@ namespace LightHouse_Basic.Tests
 		{
 			using (var form = ShownForm())
 			{
-				var browser = new ProgressBrowser();
+				var browser = new EventBrowser();
 				form.WebBrowser1 = browser;
 				browser.RaiseProgress(500, 1000);
 				Assert.Equal(1000, form.ProgressBar1.Maximum);
@@ -85,9 +97,26 @@ namespace LightHouse_Basic.Tests
 			using (var form = ShownForm())
 			{
 				form.TextBox3.Text = "http://site.example/";
+				ShowStrongEncryption(form);
 				typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.PictureBox1, new object[] { EventArgs.Empty });
 				Assert.Equal("0", form.TextBox1.Text);
 				Assert.Equal("", form.TextBox4.Text);
+				Assert.False(form.PictureBox12.Visible);
+				Assert.Equal(System.Drawing.SystemColors.Window, form.TextBox3.BackColor);
+			}
+		}
+
+		[Fact]
+		public void NavigatedEventUpdatesLevelAndLock()
+		{
+			using (var form = ShownForm())
+			{
+				var browser = new EventBrowser();
+				form.WebBrowser1 = browser;
+				ShowStrongEncryption(form);
+				browser.RaiseNavigated("http://site.example/");
+				Assert.Equal("0", form.TextBox1.Text);
+				Assert.False(form.PictureBox12.Visible);
 			}
 		}
 
