@@ -1108,16 +1108,15 @@ namespace LightHouse_Basic
 			{
 				// Click is re-bound whenever the property is set, which InitializeComponent does
 				// once per control.
-				EventHandler value2 = FileToolStripMenuItem_Click;
 				if (_FileToolStripMenuItem != null)
 				{
-					_FileToolStripMenuItem.Click -= value2;
+					_FileToolStripMenuItem.Click -= FileToolStripMenuItem_Click;
 				}
 
 				_FileToolStripMenuItem = value;
 				if (_FileToolStripMenuItem != null)
 				{
-					_FileToolStripMenuItem.Click += value2;
+					_FileToolStripMenuItem.Click += FileToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1170,16 +1169,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = OpenToolStripMenuItem_Click;
 				if (_OpenToolStripMenuItem != null)
 				{
-					_OpenToolStripMenuItem.Click -= value2;
+					_OpenToolStripMenuItem.Click -= OpenToolStripMenuItem_Click;
 				}
 
 				_OpenToolStripMenuItem = value;
 				if (_OpenToolStripMenuItem != null)
 				{
-					_OpenToolStripMenuItem.Click += value2;
+					_OpenToolStripMenuItem.Click += OpenToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1196,16 +1194,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = SaveToolStripMenuItem_Click;
 				if (_SaveToolStripMenuItem != null)
 				{
-					_SaveToolStripMenuItem.Click -= value2;
+					_SaveToolStripMenuItem.Click -= SaveToolStripMenuItem_Click;
 				}
 
 				_SaveToolStripMenuItem = value;
 				if (_SaveToolStripMenuItem != null)
 				{
-					_SaveToolStripMenuItem.Click += value2;
+					_SaveToolStripMenuItem.Click += SaveToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1222,16 +1219,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = SaveAsToolStripMenuItem_Click;
 				if (_SaveAsToolStripMenuItem != null)
 				{
-					_SaveAsToolStripMenuItem.Click -= value2;
+					_SaveAsToolStripMenuItem.Click -= SaveAsToolStripMenuItem_Click;
 				}
 
 				_SaveAsToolStripMenuItem = value;
 				if (_SaveAsToolStripMenuItem != null)
 				{
-					_SaveAsToolStripMenuItem.Click += value2;
+					_SaveAsToolStripMenuItem.Click += SaveAsToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1266,16 +1262,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = ExitToolStripMenuItem_Click;
 				if (_ExitToolStripMenuItem != null)
 				{
-					_ExitToolStripMenuItem.Click -= value2;
+					_ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
 				}
 
 				_ExitToolStripMenuItem = value;
 				if (_ExitToolStripMenuItem != null)
 				{
-					_ExitToolStripMenuItem.Click += value2;
+					_ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1310,16 +1305,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = CutToolStripMenuItem_Click;
 				if (_CutToolStripMenuItem != null)
 				{
-					_CutToolStripMenuItem.Click -= value2;
+					_CutToolStripMenuItem.Click -= CutToolStripMenuItem_Click;
 				}
 
 				_CutToolStripMenuItem = value;
 				if (_CutToolStripMenuItem != null)
 				{
-					_CutToolStripMenuItem.Click += value2;
+					_CutToolStripMenuItem.Click += CutToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1336,16 +1330,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = CopyToolStripMenuItem_Click;
 				if (_CopyToolStripMenuItem != null)
 				{
-					_CopyToolStripMenuItem.Click -= value2;
+					_CopyToolStripMenuItem.Click -= CopyToolStripMenuItem_Click;
 				}
 
 				_CopyToolStripMenuItem = value;
 				if (_CopyToolStripMenuItem != null)
 				{
-					_CopyToolStripMenuItem.Click += value2;
+					_CopyToolStripMenuItem.Click += CopyToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1362,16 +1355,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PasteToolStripMenuItem_Click;
 				if (_PasteToolStripMenuItem != null)
 				{
-					_PasteToolStripMenuItem.Click -= value2;
+					_PasteToolStripMenuItem.Click -= PasteToolStripMenuItem_Click;
 				}
 
 				_PasteToolStripMenuItem = value;
 				if (_PasteToolStripMenuItem != null)
 				{
-					_PasteToolStripMenuItem.Click += value2;
+					_PasteToolStripMenuItem.Click += PasteToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1388,16 +1380,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = GoHomeToolStripMenuItem_Click;
 				if (_GoHomeToolStripMenuItem != null)
 				{
-					_GoHomeToolStripMenuItem.Click -= value2;
+					_GoHomeToolStripMenuItem.Click -= GoHomeToolStripMenuItem_Click;
 				}
 
 				_GoHomeToolStripMenuItem = value;
 				if (_GoHomeToolStripMenuItem != null)
 				{
-					_GoHomeToolStripMenuItem.Click += value2;
+					_GoHomeToolStripMenuItem.Click += GoHomeToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1414,16 +1405,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = GoBackToolStripMenuItem_Click;
 				if (_GoBackToolStripMenuItem != null)
 				{
-					_GoBackToolStripMenuItem.Click -= value2;
+					_GoBackToolStripMenuItem.Click -= GoBackToolStripMenuItem_Click;
 				}
 
 				_GoBackToolStripMenuItem = value;
 				if (_GoBackToolStripMenuItem != null)
 				{
-					_GoBackToolStripMenuItem.Click += value2;
+					_GoBackToolStripMenuItem.Click += GoBackToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1440,16 +1430,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = GoForwardToolStripMenuItem_Click;
 				if (_GoForwardToolStripMenuItem != null)
 				{
-					_GoForwardToolStripMenuItem.Click -= value2;
+					_GoForwardToolStripMenuItem.Click -= GoForwardToolStripMenuItem_Click;
 				}
 
 				_GoForwardToolStripMenuItem = value;
 				if (_GoForwardToolStripMenuItem != null)
 				{
-					_GoForwardToolStripMenuItem.Click += value2;
+					_GoForwardToolStripMenuItem.Click += GoForwardToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1484,16 +1473,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = StopToolStripMenuItem_Click;
 				if (_StopToolStripMenuItem != null)
 				{
-					_StopToolStripMenuItem.Click -= value2;
+					_StopToolStripMenuItem.Click -= StopToolStripMenuItem_Click;
 				}
 
 				_StopToolStripMenuItem = value;
 				if (_StopToolStripMenuItem != null)
 				{
-					_StopToolStripMenuItem.Click += value2;
+					_StopToolStripMenuItem.Click += StopToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1510,16 +1498,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = RefreshToolStripMenuItem_Click;
 				if (_RefreshToolStripMenuItem != null)
 				{
-					_RefreshToolStripMenuItem.Click -= value2;
+					_RefreshToolStripMenuItem.Click -= RefreshToolStripMenuItem_Click;
 				}
 
 				_RefreshToolStripMenuItem = value;
 				if (_RefreshToolStripMenuItem != null)
 				{
-					_RefreshToolStripMenuItem.Click += value2;
+					_RefreshToolStripMenuItem.Click += RefreshToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1572,16 +1559,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = GamehiveToolStripMenuItem_Click;
 				if (_GamehiveToolStripMenuItem != null)
 				{
-					_GamehiveToolStripMenuItem.Click -= value2;
+					_GamehiveToolStripMenuItem.Click -= GamehiveToolStripMenuItem_Click;
 				}
 
 				_GamehiveToolStripMenuItem = value;
 				if (_GamehiveToolStripMenuItem != null)
 				{
-					_GamehiveToolStripMenuItem.Click += value2;
+					_GamehiveToolStripMenuItem.Click += GamehiveToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1598,16 +1584,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = UltimaToolStripMenuItem_Click;
 				if (_UltimaToolStripMenuItem != null)
 				{
-					_UltimaToolStripMenuItem.Click -= value2;
+					_UltimaToolStripMenuItem.Click -= UltimaToolStripMenuItem_Click;
 				}
 
 				_UltimaToolStripMenuItem = value;
 				if (_UltimaToolStripMenuItem != null)
 				{
-					_UltimaToolStripMenuItem.Click += value2;
+					_UltimaToolStripMenuItem.Click += UltimaToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1642,16 +1627,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = LighthouseHomeToolStripMenuItem_Click;
 				if (_LighthouseHomeToolStripMenuItem != null)
 				{
-					_LighthouseHomeToolStripMenuItem.Click -= value2;
+					_LighthouseHomeToolStripMenuItem.Click -= LighthouseHomeToolStripMenuItem_Click;
 				}
 
 				_LighthouseHomeToolStripMenuItem = value;
 				if (_LighthouseHomeToolStripMenuItem != null)
 				{
-					_LighthouseHomeToolStripMenuItem.Click += value2;
+					_LighthouseHomeToolStripMenuItem.Click += LighthouseHomeToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1686,16 +1670,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = AboutToolStripMenuItem_Click;
 				if (_AboutToolStripMenuItem != null)
 				{
-					_AboutToolStripMenuItem.Click -= value2;
+					_AboutToolStripMenuItem.Click -= AboutToolStripMenuItem_Click;
 				}
 
 				_AboutToolStripMenuItem = value;
 				if (_AboutToolStripMenuItem != null)
 				{
-					_AboutToolStripMenuItem.Click += value2;
+					_AboutToolStripMenuItem.Click += AboutToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1712,16 +1695,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = OnlineHelpToolStripMenuItem_Click;
 				if (_OnlineHelpToolStripMenuItem != null)
 				{
-					_OnlineHelpToolStripMenuItem.Click -= value2;
+					_OnlineHelpToolStripMenuItem.Click -= OnlineHelpToolStripMenuItem_Click;
 				}
 
 				_OnlineHelpToolStripMenuItem = value;
 				if (_OnlineHelpToolStripMenuItem != null)
 				{
-					_OnlineHelpToolStripMenuItem.Click += value2;
+					_OnlineHelpToolStripMenuItem.Click += OnlineHelpToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1792,16 +1774,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = LearnMoreToolStripMenuItem_Click;
 				if (_LearnMoreToolStripMenuItem != null)
 				{
-					_LearnMoreToolStripMenuItem.Click -= value2;
+					_LearnMoreToolStripMenuItem.Click -= LearnMoreToolStripMenuItem_Click;
 				}
 
 				_LearnMoreToolStripMenuItem = value;
 				if (_LearnMoreToolStripMenuItem != null)
 				{
-					_LearnMoreToolStripMenuItem.Click += value2;
+					_LearnMoreToolStripMenuItem.Click += LearnMoreToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1854,16 +1835,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = LearnMoreToolStripMenuItem1_Click;
 				if (_LearnMoreToolStripMenuItem1 != null)
 				{
-					_LearnMoreToolStripMenuItem1.Click -= value2;
+					_LearnMoreToolStripMenuItem1.Click -= LearnMoreToolStripMenuItem1_Click;
 				}
 
 				_LearnMoreToolStripMenuItem1 = value;
 				if (_LearnMoreToolStripMenuItem1 != null)
 				{
-					_LearnMoreToolStripMenuItem1.Click += value2;
+					_LearnMoreToolStripMenuItem1.Click += LearnMoreToolStripMenuItem1_Click;
 				}
 			}
 		}
@@ -1916,16 +1896,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = ProgressBar1_Click;
 				if (_ProgressBar1 != null)
 				{
-					_ProgressBar1.Click -= value2;
+					_ProgressBar1.Click -= ProgressBar1_Click;
 				}
 
 				_ProgressBar1 = value;
 				if (_ProgressBar1 != null)
 				{
-					_ProgressBar1.Click += value2;
+					_ProgressBar1.Click += ProgressBar1_Click;
 				}
 			}
 		}
@@ -2050,16 +2029,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = EnableToolStripMenuItem1_Click;
 				if (_EnableToolStripMenuItem1 != null)
 				{
-					_EnableToolStripMenuItem1.Click -= value2;
+					_EnableToolStripMenuItem1.Click -= EnableToolStripMenuItem1_Click;
 				}
 
 				_EnableToolStripMenuItem1 = value;
 				if (_EnableToolStripMenuItem1 != null)
 				{
-					_EnableToolStripMenuItem1.Click += value2;
+					_EnableToolStripMenuItem1.Click += EnableToolStripMenuItem1_Click;
 				}
 			}
 		}
@@ -2076,16 +2054,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = DisableToolStripMenuItem1_Click;
 				if (_DisableToolStripMenuItem1 != null)
 				{
-					_DisableToolStripMenuItem1.Click -= value2;
+					_DisableToolStripMenuItem1.Click -= DisableToolStripMenuItem1_Click;
 				}
 
 				_DisableToolStripMenuItem1 = value;
 				if (_DisableToolStripMenuItem1 != null)
 				{
-					_DisableToolStripMenuItem1.Click += value2;
+					_DisableToolStripMenuItem1.Click += DisableToolStripMenuItem1_Click;
 				}
 			}
 		}
@@ -2138,16 +2115,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = ToolStripTextBox4_Click;
 				if (_ToolStripTextBox4 != null)
 				{
-					_ToolStripTextBox4.Click -= value2;
+					_ToolStripTextBox4.Click -= ToolStripTextBox4_Click;
 				}
 
 				_ToolStripTextBox4 = value;
 				if (_ToolStripTextBox4 != null)
 				{
-					_ToolStripTextBox4.Click += value2;
+					_ToolStripTextBox4.Click += ToolStripTextBox4_Click;
 				}
 			}
 		}
@@ -2164,16 +2140,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = EnableToolStripMenuItem_Click;
 				if (_EnableToolStripMenuItem != null)
 				{
-					_EnableToolStripMenuItem.Click -= value2;
+					_EnableToolStripMenuItem.Click -= EnableToolStripMenuItem_Click;
 				}
 
 				_EnableToolStripMenuItem = value;
 				if (_EnableToolStripMenuItem != null)
 				{
-					_EnableToolStripMenuItem.Click += value2;
+					_EnableToolStripMenuItem.Click += EnableToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -2190,16 +2165,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = DisableToolStripMenuItem_Click;
 				if (_DisableToolStripMenuItem != null)
 				{
-					_DisableToolStripMenuItem.Click -= value2;
+					_DisableToolStripMenuItem.Click -= DisableToolStripMenuItem_Click;
 				}
 
 				_DisableToolStripMenuItem = value;
 				if (_DisableToolStripMenuItem != null)
 				{
-					_DisableToolStripMenuItem.Click += value2;
+					_DisableToolStripMenuItem.Click += DisableToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -2252,16 +2226,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = ToolStripTextBox2_Click;
 				if (_ToolStripTextBox2 != null)
 				{
-					_ToolStripTextBox2.Click -= value2;
+					_ToolStripTextBox2.Click -= ToolStripTextBox2_Click;
 				}
 
 				_ToolStripTextBox2 = value;
 				if (_ToolStripTextBox2 != null)
 				{
-					_ToolStripTextBox2.Click += value2;
+					_ToolStripTextBox2.Click += ToolStripTextBox2_Click;
 				}
 			}
 		}
@@ -2368,16 +2341,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				PaintEventHandler value2 = Panel5_Paint;
 				if (_Panel5 != null)
 				{
-					_Panel5.Paint -= value2;
+					_Panel5.Paint -= Panel5_Paint;
 				}
 
 				_Panel5 = value;
 				if (_Panel5 != null)
 				{
-					_Panel5.Paint += value2;
+					_Panel5.Paint += Panel5_Paint;
 				}
 			}
 		}
@@ -2394,16 +2366,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = TextBox3_TextChanged;
 				if (_TextBox3 != null)
 				{
-					_TextBox3.TextChanged -= value2;
+					_TextBox3.TextChanged -= TextBox3_TextChanged;
 				}
 
 				_TextBox3 = value;
 				if (_TextBox3 != null)
 				{
-					_TextBox3.TextChanged += value2;
+					_TextBox3.TextChanged += TextBox3_TextChanged;
 				}
 			}
 		}
@@ -2460,14 +2431,11 @@ namespace LightHouse_Basic
 				// WebBrowser1_Navigated and WebBrowser1_Navigate read the current Url before
 				// PictureBox1_Click starts the new navigation; WebBrowser1's Navigated event runs
 				// them again once any navigation has reached its new page.
-				EventHandler value2 = WebBrowser1_Navigated;
-				EventHandler value3 = WebBrowser1_Navigate;
-				EventHandler value4 = PictureBox1_Click;
 				if (_PictureBox1 != null)
 				{
-					_PictureBox1.Click -= value2;
-					_PictureBox1.Click -= value3;
-					_PictureBox1.Click -= value4;
+					_PictureBox1.Click -= WebBrowser1_Navigated;
+					_PictureBox1.Click -= WebBrowser1_Navigate;
+					_PictureBox1.Click -= PictureBox1_Click;
 				}
 
 				// Handlers are unhooked from the old control before the field changes and hooked
@@ -2476,9 +2444,9 @@ namespace LightHouse_Basic
 				_PictureBox1 = value;
 				if (_PictureBox1 != null)
 				{
-					_PictureBox1.Click += value2;
-					_PictureBox1.Click += value3;
-					_PictureBox1.Click += value4;
+					_PictureBox1.Click += WebBrowser1_Navigated;
+					_PictureBox1.Click += WebBrowser1_Navigate;
+					_PictureBox1.Click += PictureBox1_Click;
 				}
 			}
 		}
@@ -2495,16 +2463,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox10_Click;
 				if (_PictureBox10 != null)
 				{
-					_PictureBox10.Click -= value2;
+					_PictureBox10.Click -= PictureBox10_Click;
 				}
 
 				_PictureBox10 = value;
 				if (_PictureBox10 != null)
 				{
-					_PictureBox10.Click += value2;
+					_PictureBox10.Click += PictureBox10_Click;
 				}
 			}
 		}
@@ -2521,16 +2488,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox9_Click;
 				if (_PictureBox9 != null)
 				{
-					_PictureBox9.Click -= value2;
+					_PictureBox9.Click -= PictureBox9_Click;
 				}
 
 				_PictureBox9 = value;
 				if (_PictureBox9 != null)
 				{
-					_PictureBox9.Click += value2;
+					_PictureBox9.Click += PictureBox9_Click;
 				}
 			}
 		}
@@ -2547,16 +2513,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox8_Click;
 				if (_PictureBox8 != null)
 				{
-					_PictureBox8.Click -= value2;
+					_PictureBox8.Click -= PictureBox8_Click;
 				}
 
 				_PictureBox8 = value;
 				if (_PictureBox8 != null)
 				{
-					_PictureBox8.Click += value2;
+					_PictureBox8.Click += PictureBox8_Click;
 				}
 			}
 		}
@@ -2573,16 +2538,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox7_Click;
 				if (_PictureBox7 != null)
 				{
-					_PictureBox7.Click -= value2;
+					_PictureBox7.Click -= PictureBox7_Click;
 				}
 
 				_PictureBox7 = value;
 				if (_PictureBox7 != null)
 				{
-					_PictureBox7.Click += value2;
+					_PictureBox7.Click += PictureBox7_Click;
 				}
 			}
 		}
@@ -2599,16 +2563,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox6_Click;
 				if (_PictureBox6 != null)
 				{
-					_PictureBox6.Click -= value2;
+					_PictureBox6.Click -= PictureBox6_Click;
 				}
 
 				_PictureBox6 = value;
 				if (_PictureBox6 != null)
 				{
-					_PictureBox6.Click += value2;
+					_PictureBox6.Click += PictureBox6_Click;
 				}
 			}
 		}
@@ -2625,16 +2588,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox4_Click;
 				if (_PictureBox4 != null)
 				{
-					_PictureBox4.Click -= value2;
+					_PictureBox4.Click -= PictureBox4_Click;
 				}
 
 				_PictureBox4 = value;
 				if (_PictureBox4 != null)
 				{
-					_PictureBox4.Click += value2;
+					_PictureBox4.Click += PictureBox4_Click;
 				}
 			}
 		}
@@ -2651,16 +2613,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox5_Click;
 				if (_PictureBox5 != null)
 				{
-					_PictureBox5.Click -= value2;
+					_PictureBox5.Click -= PictureBox5_Click;
 				}
 
 				_PictureBox5 = value;
 				if (_PictureBox5 != null)
 				{
-					_PictureBox5.Click += value2;
+					_PictureBox5.Click += PictureBox5_Click;
 				}
 			}
 		}
@@ -2677,16 +2638,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox2_Click;
 				if (_PictureBox2 != null)
 				{
-					_PictureBox2.Click -= value2;
+					_PictureBox2.Click -= PictureBox2_Click;
 				}
 
 				_PictureBox2 = value;
 				if (_PictureBox2 != null)
 				{
-					_PictureBox2.Click += value2;
+					_PictureBox2.Click += PictureBox2_Click;
 				}
 			}
 		}
@@ -2703,16 +2663,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox3_Click;
 				if (_PictureBox3 != null)
 				{
-					_PictureBox3.Click -= value2;
+					_PictureBox3.Click -= PictureBox3_Click;
 				}
 
 				_PictureBox3 = value;
 				if (_PictureBox3 != null)
 				{
-					_PictureBox3.Click += value2;
+					_PictureBox3.Click += PictureBox3_Click;
 				}
 			}
 		}
@@ -2747,22 +2706,19 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				WebBrowserProgressChangedEventHandler value2 = WebBrowser1_ProgressChanged;
-				WebBrowserNavigatedEventHandler value3 = WebBrowser1_Navigated;
-				WebBrowserNavigatedEventHandler value4 = WebBrowser1_Navigate;
 				if (_WebBrowser1 != null)
 				{
-					_WebBrowser1.ProgressChanged -= value2;
-					_WebBrowser1.Navigated -= value3;
-					_WebBrowser1.Navigated -= value4;
+					_WebBrowser1.ProgressChanged -= WebBrowser1_ProgressChanged;
+					_WebBrowser1.Navigated -= WebBrowser1_Navigated;
+					_WebBrowser1.Navigated -= WebBrowser1_Navigate;
 				}
 
 				_WebBrowser1 = value;
 				if (_WebBrowser1 != null)
 				{
-					_WebBrowser1.ProgressChanged += value2;
-					_WebBrowser1.Navigated += value3;
-					_WebBrowser1.Navigated += value4;
+					_WebBrowser1.ProgressChanged += WebBrowser1_ProgressChanged;
+					_WebBrowser1.Navigated += WebBrowser1_Navigated;
+					_WebBrowser1.Navigated += WebBrowser1_Navigate;
 				}
 			}
 		}
@@ -2797,16 +2753,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= Button1_Click;
 				}
 
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -2931,16 +2886,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = JenovaToolStripMenuItem_Click;
 				if (_JenovaToolStripMenuItem != null)
 				{
-					_JenovaToolStripMenuItem.Click -= value2;
+					_JenovaToolStripMenuItem.Click -= JenovaToolStripMenuItem_Click;
 				}
 
 				_JenovaToolStripMenuItem = value;
 				if (_JenovaToolStripMenuItem != null)
 				{
-					_JenovaToolStripMenuItem.Click += value2;
+					_JenovaToolStripMenuItem.Click += JenovaToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -2957,16 +2911,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PrintToolStripMenuItem_Click;
 				if (_PrintToolStripMenuItem != null)
 				{
-					_PrintToolStripMenuItem.Click -= value2;
+					_PrintToolStripMenuItem.Click -= PrintToolStripMenuItem_Click;
 				}
 
 				_PrintToolStripMenuItem = value;
 				if (_PrintToolStripMenuItem != null)
 				{
-					_PrintToolStripMenuItem.Click += value2;
+					_PrintToolStripMenuItem.Click += PrintToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -2983,16 +2936,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PrintPreviewToolStripMenuItem_Click;
 				if (_PrintPreviewToolStripMenuItem != null)
 				{
-					_PrintPreviewToolStripMenuItem.Click -= value2;
+					_PrintPreviewToolStripMenuItem.Click -= PrintPreviewToolStripMenuItem_Click;
 				}
 
 				_PrintPreviewToolStripMenuItem = value;
 				if (_PrintPreviewToolStripMenuItem != null)
 				{
-					_PrintPreviewToolStripMenuItem.Click += value2;
+					_PrintPreviewToolStripMenuItem.Click += PrintPreviewToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -3081,16 +3033,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = ViewSourceCodeToolStripMenuItem_Click;
 				if (_ViewSourceCodeToolStripMenuItem != null)
 				{
-					_ViewSourceCodeToolStripMenuItem.Click -= value2;
+					_ViewSourceCodeToolStripMenuItem.Click -= ViewSourceCodeToolStripMenuItem_Click;
 				}
 
 				_ViewSourceCodeToolStripMenuItem = value;
 				if (_ViewSourceCodeToolStripMenuItem != null)
 				{
-					_ViewSourceCodeToolStripMenuItem.Click += value2;
+					_ViewSourceCodeToolStripMenuItem.Click += ViewSourceCodeToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -3143,16 +3094,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PropertiesToolStripMenuItem_Click;
 				if (_PropertiesToolStripMenuItem != null)
 				{
-					_PropertiesToolStripMenuItem.Click -= value2;
+					_PropertiesToolStripMenuItem.Click -= PropertiesToolStripMenuItem_Click;
 				}
 
 				_PropertiesToolStripMenuItem = value;
 				if (_PropertiesToolStripMenuItem != null)
 				{
-					_PropertiesToolStripMenuItem.Click += value2;
+					_PropertiesToolStripMenuItem.Click += PropertiesToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -3205,16 +3155,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = TextBox4_TextChanged;
 				if (_TextBox4 != null)
 				{
-					_TextBox4.TextChanged -= value2;
+					_TextBox4.TextChanged -= TextBox4_TextChanged;
 				}
 
 				_TextBox4 = value;
 				if (_TextBox4 != null)
 				{
-					_TextBox4.TextChanged += value2;
+					_TextBox4.TextChanged += TextBox4_TextChanged;
 				}
 			}
 		}
@@ -3249,16 +3198,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox12_Click;
 				if (_PictureBox12 != null)
 				{
-					_PictureBox12.Click -= value2;
+					_PictureBox12.Click -= PictureBox12_Click;
 				}
 
 				_PictureBox12 = value;
 				if (_PictureBox12 != null)
 				{
-					_PictureBox12.Click += value2;
+					_PictureBox12.Click += PictureBox12_Click;
 				}
 			}
 		}
@@ -3381,16 +3329,15 @@ namespace LightHouse_Basic
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = PictureBox11_Click;
 				if (_PictureBox11 != null)
 				{
-					_PictureBox11.Click -= value2;
+					_PictureBox11.Click -= PictureBox11_Click;
 				}
 
 				_PictureBox11 = value;
 				if (_PictureBox11 != null)
 				{
-					_PictureBox11.Click += value2;
+					_PictureBox11.Click += PictureBox11_Click;
 				}
 			}
 		}
