@@ -3655,7 +3655,7 @@ namespace LightHouse_Basic
 		{
 			OpenFileDialog1 = new OpenFileDialog();
 			OpenFileDialog1.FileName = "";
-			OpenFileDialog1.Filter = "Webpages|*.html;*.shtml;*.mhtl|All Files|*.*";
+			OpenFileDialog1.Filter = "Webpages|*.html;*.shtml;*.mht|All Files|*.*";
 			OpenFileDialog1.Title = "Open Webpage";
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
